@@ -1,0 +1,331 @@
+using Android.App;
+using Android.Content;
+using Android.Content.PM;
+using Android.Graphics;
+using Android.OS;
+using Android.Widget;
+using Android.Views;
+using Android.Content.Res;
+
+namespace StudioBaseball
+{
+	/// <summary>
+	/// Landscape is fixed here, so rotating the device does not restart this activity through an
+	/// orientation change. MainLauncher is false, so this screen opens only when another activity
+	/// starts it.
+	/// </summary>
+	[Activity (Label = "Baseball Studio", MainLauncher = false, Icon = "@drawable/applicationicon",ScreenOrientation = ScreenOrientation.Landscape,Theme = "@android:style/Theme.Holo.Light")]			
+	public class EastAmerican : Activity
+	{
+		/// <summary>
+		/// Wires three buttons for each of the fifteen teams (name, logo, social icon) to open
+		/// YelpActivity. Each button adds one extra keyed by the team before starting it.
+		/// </summary>
+		protected override void OnCreate (Bundle bundle)
+		{
+			// Must run before SetContentView and FindViewById, as Activity requires the base call
+			// in OnCreate.
+			base.OnCreate (bundle);
+
+			// Set our view from the "EastAmerican" layout resource
+			SetContentView (Resource.Layout.EastAmerican);
+
+			// Get our button from the layout resource,
+			// and attach an event to it
+			Button btnBoston = FindViewById<Button>(Resource.Id.btnBoston);
+			// Every id here must exist in the EastAmerican layout. FindViewById returns null for
+			// an id it cannot find, and the later += on Click would then throw when this screen
+			// opens.
+			ImageButton imgBoston = FindViewById<ImageButton>(Resource.Id.imgBoston);
+			ImageButton imgBostonTwitter = FindViewById<ImageButton>(Resource.Id.imgBostonTwitter);
+			Button btnTampa = FindViewById<Button>(Resource.Id.btnTampa);
+			ImageButton imgTampa = FindViewById<ImageButton>(Resource.Id.imgTampa);
+			ImageButton imgTampaTwitter = FindViewById<ImageButton>(Resource.Id.imgTampaTwitter);
+			Button btnBaltimore = FindViewById<Button>(Resource.Id.btnBaltimore);
+			ImageButton imgBaltimore = FindViewById<ImageButton>(Resource.Id.imgBaltimore);
+			ImageButton imgBaltimoreTwitter = FindViewById<ImageButton>(Resource.Id.imgBaltimoreTwitter);
+			Button btnNewYorkYankees = FindViewById<Button>(Resource.Id.btnNewYorkYankees);
+			ImageButton imgNewYorkYankees = FindViewById<ImageButton>(Resource.Id.imgNewYorkYankees);
+			ImageButton imgNewYorkYankeesTwitter = FindViewById<ImageButton>(Resource.Id.imgNewYorkYankeesTwitter);
+			Button btnToronto = FindViewById<Button>(Resource.Id.btnToronto);
+			ImageButton imgToronto = FindViewById<ImageButton>(Resource.Id.imgToronto);
+			ImageButton imgTorontoTwitter = FindViewById<ImageButton>(Resource.Id.imgTorontoTwitter);
+			Button btnOakland = FindViewById<Button>(Resource.Id.btnOakland);
+			ImageButton imgOakland = FindViewById<ImageButton>(Resource.Id.imgOakland);
+			ImageButton imgOaklandTwitter = FindViewById<ImageButton>(Resource.Id.imgOaklandTwitter);
+			Button btnTexas = FindViewById<Button>(Resource.Id.btnTexas);
+			ImageButton imgTexas = FindViewById<ImageButton>(Resource.Id.imgTexas);
+			ImageButton imgTexasTwitter = FindViewById<ImageButton>(Resource.Id.imgTexasTwitter);
+			Button btnLAAngels = FindViewById<Button>(Resource.Id.btnLAAngels);
+			ImageButton imgLAAngels = FindViewById<ImageButton>(Resource.Id.imgLAAngels);
+			ImageButton imgLAAngelsTwitter = FindViewById<ImageButton>(Resource.Id.imgLAAngelsTwitter);
+			Button btnSeattle = FindViewById<Button>(Resource.Id.btnSeattle);
+			ImageButton imgSeattle = FindViewById<ImageButton>(Resource.Id.imgSeattle);
+			ImageButton imgSeattleTwitter = FindViewById<ImageButton>(Resource.Id.imgSeattleTwitter);
+			Button btnHouston = FindViewById<Button>(Resource.Id.btnHouston);
+			ImageButton imgHouston = FindViewById<ImageButton>(Resource.Id.imgHouston);
+			ImageButton imgHoustonTwitter = FindViewById<ImageButton>(Resource.Id.imgHoustonTwitter);
+			Button btnDetroit = FindViewById<Button>(Resource.Id.btnDetroit);
+			ImageButton imgDetroit = FindViewById<ImageButton>(Resource.Id.imgDetroit);
+			ImageButton imgDetroitTwitter = FindViewById<ImageButton>(Resource.Id.imgDetroitTwitter);
+			Button btnCleveland = FindViewById<Button>(Resource.Id.btnCleveland);
+			ImageButton imgCleveland = FindViewById<ImageButton>(Resource.Id.imgCleveland);
+			ImageButton imgClevelandTwitter = FindViewById<ImageButton>(Resource.Id.imgClevelandTwitter);
+			Button btnKansasCity = FindViewById<Button>(Resource.Id.btnKansasCity);
+			ImageButton imgKansasCity = FindViewById<ImageButton>(Resource.Id.imgKansasCity);
+			ImageButton imgKansasCityTwitter = FindViewById<ImageButton>(Resource.Id.imgKansasCityTwitter);
+			Button btnMinnesota = FindViewById<Button>(Resource.Id.btnMinnesota);
+			ImageButton imgMinnesota = FindViewById<ImageButton>(Resource.Id.imgMinnesota);
+			ImageButton imgMinnesotaTwitter = FindViewById<ImageButton>(Resource.Id.imgMinnesotaTwitter);
+			Button btnChicago = FindViewById<Button>(Resource.Id.btnChicago);
+			ImageButton imgChicago = FindViewById<ImageButton>(Resource.Id.imgChicago);
+			ImageButton imgChicagoTwitter = FindViewById<ImageButton>(Resource.Id.imgChicagoTwitter);
+
+
+			// This single Intent is shared by every handler below and is created once per
+			// OnCreate. Each PutExtra adds a key to that same object, so keys from earlier taps
+			// stay on it when a later tap starts YelpActivity. For example, after tapping Boston
+			// and then the Tampa icon, the launch carries both "Boston" and "TampaTwitter".
+			var activity7 = new Intent (this, typeof (YelpActivity));
+			// Add the "Boston" so it gets passed to YelpActivity.
+			btnBoston.Click += delegate {
+				// The key, not the value, names the team: the value text differs only by team
+				// name. The name button and the logo put the same key, so both lead to the same
+				// result.
+				activity7.PutExtra ("Boston", "Data for Boston");
+				StartActivity (activity7);
+			}; 
+
+			// Same key as the name button, so tapping the logo and tapping the name send identical
+			// data.
+			imgBoston.Click += delegate {
+				activity7.PutExtra ("Boston", "Data for Boston");
+				StartActivity (activity7);
+			};  
+
+			imgBostonTwitter.Click += delegate {
+				// A social-icon tap uses the team key plus the suffix "Twitter", with the same
+				// value as the plain key. That is how the receiver can tell a social-feed choice
+				// from a plain team choice.
+				activity7.PutExtra ("BostonTwitter", "Data for Boston");
+				StartActivity (activity7);
+			};  
+
+			// Each team repeats the same three-handler pattern. A team added to the layout needs a
+			// plain key and a key with the "Twitter" suffix, and the receiver has to know both.
+			btnTampa.Click += delegate {
+				activity7.PutExtra ("Tampa", "Data for Tampa");
+				StartActivity (activity7);
+			}; 
+
+			imgTampa.Click += delegate {
+				activity7.PutExtra ("Tampa", "Data for Tampa");
+				StartActivity (activity7);
+			};  
+
+			imgTampaTwitter.Click += delegate {
+				activity7.PutExtra ("TampaTwitter", "Data for Tampa");
+				StartActivity (activity7);
+			};  
+
+			btnBaltimore.Click += delegate {
+				activity7.PutExtra ("Baltimore", "Data for Baltimore");
+				StartActivity (activity7);
+			}; 
+
+			imgBaltimore.Click += delegate {
+				activity7.PutExtra ("Baltimore", "Data for Baltimore");
+				StartActivity (activity7);
+			};  
+
+			imgBaltimoreTwitter.Click += delegate {
+				activity7.PutExtra ("BaltimoreTwitter", "Data for Baltimore");
+				StartActivity (activity7);
+			};  
+
+			btnNewYorkYankees.Click += delegate {
+				activity7.PutExtra ("NewYorkYankees", "Data for NewYorkYankees");
+				StartActivity (activity7);
+			}; 
+
+			imgNewYorkYankees.Click += delegate {
+				activity7.PutExtra ("NewYorkYankees", "Data for NewYorkYankees");
+				StartActivity (activity7);
+			};  
+
+			imgNewYorkYankeesTwitter.Click += delegate {
+				activity7.PutExtra ("NewYorkYankeesTwitter", "Data for NewYorkYankees");
+				StartActivity (activity7);
+			};  
+
+			btnToronto.Click += delegate {
+				activity7.PutExtra ("Toronto", "Data for Toronto");
+				StartActivity (activity7);
+			}; 
+
+			imgToronto.Click += delegate {
+				activity7.PutExtra ("Toronto", "Data for Toronto");
+				StartActivity (activity7);
+			};  
+
+			imgTorontoTwitter.Click += delegate {
+				activity7.PutExtra ("TorontoTwitter", "Data for Toronto");
+				StartActivity (activity7);
+			};  
+
+			btnOakland.Click += delegate {
+				activity7.PutExtra ("Oakland", "Data for Oakland");
+				StartActivity (activity7);
+			}; 
+
+			imgOakland.Click += delegate {
+				activity7.PutExtra ("Oakland", "Data for Oakland");
+				StartActivity (activity7);
+			};  
+
+			imgOaklandTwitter.Click += delegate {
+				activity7.PutExtra ("OaklandTwitter", "Data for Oakland");
+				StartActivity (activity7);
+			};  
+
+			btnTexas.Click += delegate {
+				activity7.PutExtra ("Texas", "Data for Texas");
+				StartActivity (activity7);
+			}; 
+
+			imgTexas.Click += delegate {
+				activity7.PutExtra ("Texas", "Data for Texas");
+				StartActivity (activity7);
+			};  
+
+			imgTexasTwitter.Click += delegate {
+				activity7.PutExtra ("TexasTwitter", "Data for Texas");
+				StartActivity (activity7);
+			};  
+
+			// The key is "LAAngels", spelled as the resource id, so the receiver has to match this
+			// exact spelling.
+			btnLAAngels.Click += delegate {
+				activity7.PutExtra ("LAAngels", "Data for LAAngels");
+				StartActivity (activity7);
+			}; 
+
+			imgLAAngels.Click += delegate {
+				activity7.PutExtra ("LAAngels", "Data for LAAngels");
+				StartActivity (activity7);
+			};  
+
+			imgLAAngelsTwitter.Click += delegate {
+				activity7.PutExtra ("LAAngelsTwitter", "Data for LAAngels");
+				StartActivity (activity7);
+			};  
+
+			btnSeattle.Click += delegate {
+				activity7.PutExtra ("Seattle", "Data for Seattle");
+				StartActivity (activity7);
+			}; 
+
+			imgSeattle.Click += delegate {
+				activity7.PutExtra ("Seattle", "Data for Seattle");
+				StartActivity (activity7);
+			};  
+
+			imgSeattleTwitter.Click += delegate {
+				activity7.PutExtra ("SeattleTwitter", "Data for Seattle");
+				StartActivity (activity7);
+			};  
+
+			btnHouston.Click += delegate {
+				activity7.PutExtra ("Houston", "Data for Houston");
+				StartActivity (activity7);
+			}; 
+
+			imgHouston.Click += delegate {
+				activity7.PutExtra ("Houston", "Data for Houston");
+				StartActivity (activity7);
+			};  
+
+			imgHoustonTwitter.Click += delegate {
+				activity7.PutExtra ("HoustonTwitter", "Data for Houston");
+				StartActivity (activity7);
+			};  
+
+			btnDetroit.Click += delegate {
+				activity7.PutExtra ("Detroit", "Data for Detroit");
+				StartActivity (activity7);
+			}; 
+
+			imgDetroit.Click += delegate {
+				activity7.PutExtra ("Detroit", "Data for Detroit");
+				StartActivity (activity7);
+			};  
+
+			imgDetroitTwitter.Click += delegate {
+				activity7.PutExtra ("DetroitTwitter", "Data for Detroit");
+				StartActivity (activity7);
+			};  
+
+			btnCleveland.Click += delegate {
+				activity7.PutExtra ("Cleveland", "Data for Cleveland");
+				StartActivity (activity7);
+			}; 
+
+			imgCleveland.Click += delegate {
+				activity7.PutExtra ("Cleveland", "Data for Cleveland");
+				StartActivity (activity7);
+			};  
+
+			imgClevelandTwitter.Click += delegate {
+				activity7.PutExtra ("ClevelandTwitter", "Data for Cleveland");
+				StartActivity (activity7);
+			};  
+
+			btnKansasCity.Click += delegate {
+				activity7.PutExtra ("KansasCity", "Data for KansasCity");
+				StartActivity (activity7);
+			}; 
+
+			imgKansasCity.Click += delegate {
+				activity7.PutExtra ("KansasCity", "Data for KansasCity");
+				StartActivity (activity7);
+			};  
+
+			// Same pattern as the other teams. Any change to the suffix has to be made for all
+			// fifteen teams at once.
+			imgKansasCityTwitter.Click += delegate {
+				activity7.PutExtra ("KansasCityTwitter", "Data for KansasCity");
+				StartActivity (activity7);
+			};
+
+			btnMinnesota.Click += delegate {
+				activity7.PutExtra ("Minnesota", "Data for Minnesota");
+				StartActivity (activity7);
+			}; 
+
+			imgMinnesota.Click += delegate {
+				activity7.PutExtra ("Minnesota", "Data for Minnesota");
+				StartActivity (activity7);
+			};  
+
+			imgMinnesotaTwitter.Click += delegate {
+				activity7.PutExtra ("MinnesotaTwitter", "Data for Minnesota");
+				StartActivity (activity7);
+			};
+
+			btnChicago.Click += delegate {
+				activity7.PutExtra ("Chicago", "Data for Chicago");
+				StartActivity (activity7);
+			}; 
+
+			imgChicago.Click += delegate {
+				activity7.PutExtra ("Chicago", "Data for Chicago");
+				StartActivity (activity7);
+			};  
+
+			imgChicagoTwitter.Click += delegate {
+				activity7.PutExtra ("ChicagoTwitter", "Data for Chicago");
+				StartActivity (activity7);
+			};
+		}
+	}
+}
