@@ -184,140 +184,56 @@ namespace StudioBaseball
 		public class Id
 		{
 			
+			// aapt resource value: 0x7f060035
+			public const int Arizona = 2131099701;
+			
+			// aapt resource value: 0x7f060036
+			public const int Atlanta = 2131099702;
+			
 			// aapt resource value: 0x7f060007
 			public const int btnBaltimore = 2131099655;
-			
-			// aapt resource value: 0x7f060008
-			public const int btnBaltimoreImage = 2131099656;
-			
-			// aapt resource value: 0x7f060009
-			public const int btnBaltimoreTwitter = 2131099657;
 			
 			// aapt resource value: 0x7f060001
 			public const int btnBoston = 2131099649;
 			
-			// aapt resource value: 0x7f060003
-			public const int btnBostonTwitter = 2131099651;
-			
 			// aapt resource value: 0x7f06002b
-			public const int btnChicagoWS = 2131099691;
-			
-			// aapt resource value: 0x7f06002c
-			public const int btnChicagoWSImage = 2131099692;
-			
-			// aapt resource value: 0x7f06002d
-			public const int btnChicagoWSTwitter = 2131099693;
+			public const int btnChicago = 2131099691;
 			
 			// aapt resource value: 0x7f060022
 			public const int btnCleveland = 2131099682;
 			
-			// aapt resource value: 0x7f060023
-			public const int btnClevelandImage = 2131099683;
-			
-			// aapt resource value: 0x7f060024
-			public const int btnClevelandTwitter = 2131099684;
-			
 			// aapt resource value: 0x7f06001f
 			public const int btnDetroit = 2131099679;
-			
-			// aapt resource value: 0x7f060020
-			public const int btnDetroitImage = 2131099680;
-			
-			// aapt resource value: 0x7f060021
-			public const int btnDetroitTwitter = 2131099681;
 			
 			// aapt resource value: 0x7f06001c
 			public const int btnHouston = 2131099676;
 			
-			// aapt resource value: 0x7f06001d
-			public const int btnHoustonImage = 2131099677;
-			
-			// aapt resource value: 0x7f06001e
-			public const int btnHoustonTwitter = 2131099678;
-			
-			// aapt resource value: 0x7f060002
-			public const int btnImageBoston = 2131099650;
-			
 			// aapt resource value: 0x7f060025
 			public const int btnKansasCity = 2131099685;
 			
-			// aapt resource value: 0x7f060026
-			public const int btnKansasCityImage = 2131099686;
-			
-			// aapt resource value: 0x7f060027
-			public const int btnKansasTwitter = 2131099687;
-			
 			// aapt resource value: 0x7f060016
-			public const int btnLAAmerica = 2131099670;
-			
-			// aapt resource value: 0x7f060017
-			public const int btnLAAmericanImage = 2131099671;
-			
-			// aapt resource value: 0x7f060018
-			public const int btnLAAmericanTwitter = 2131099672;
-			
-			// aapt resource value: 0x7f06002a
-			public const int btnMinesotaTwitter = 2131099690;
+			public const int btnLAAngels = 2131099670;
 			
 			// aapt resource value: 0x7f060028
 			public const int btnMinnesota = 2131099688;
 			
-			// aapt resource value: 0x7f060029
-			public const int btnMinnesotaImage = 2131099689;
-			
 			// aapt resource value: 0x7f06000a
 			public const int btnNewYorkYankees = 2131099658;
-			
-			// aapt resource value: 0x7f06000b
-			public const int btnNewYorkYankeesImage = 2131099659;
-			
-			// aapt resource value: 0x7f06000c
-			public const int btnNewYorkYankeesTwitter = 2131099660;
 			
 			// aapt resource value: 0x7f060010
 			public const int btnOakland = 2131099664;
 			
-			// aapt resource value: 0x7f060011
-			public const int btnOaklandImage = 2131099665;
-			
-			// aapt resource value: 0x7f060012
-			public const int btnOaklandTwitter = 2131099666;
-			
 			// aapt resource value: 0x7f060019
 			public const int btnSeattle = 2131099673;
-			
-			// aapt resource value: 0x7f06001a
-			public const int btnSeattleImage = 2131099674;
-			
-			// aapt resource value: 0x7f06001b
-			public const int btnSeattleTwitter = 2131099675;
 			
 			// aapt resource value: 0x7f060004
 			public const int btnTampa = 2131099652;
 			
-			// aapt resource value: 0x7f060005
-			public const int btnTampaImage = 2131099653;
-			
-			// aapt resource value: 0x7f060006
-			public const int btnTampaTwitter = 2131099654;
-			
 			// aapt resource value: 0x7f060013
 			public const int btnTexas = 2131099667;
 			
-			// aapt resource value: 0x7f060014
-			public const int btnTexasImage = 2131099668;
-			
-			// aapt resource value: 0x7f060015
-			public const int btnTexasTwitter = 2131099669;
-			
 			// aapt resource value: 0x7f06000d
 			public const int btnToronto = 2131099661;
-			
-			// aapt resource value: 0x7f06000e
-			public const int btnTorontoImage = 2131099662;
-			
-			// aapt resource value: 0x7f06000f
-			public const int btnTorontoTwitter = 2131099663;
 			
 			// aapt resource value: 0x7f06002e
 			public const int button1 = 2131099694;
@@ -337,11 +253,230 @@ namespace StudioBaseball
 			// aapt resource value: 0x7f060033
 			public const int button6 = 2131099699;
 			
+			// aapt resource value: 0x7f060037
+			public const int ChicagoWS = 2131099703;
+			
+			// aapt resource value: 0x7f060038
+			public const int Cincinnati = 2131099704;
+			
+			// aapt resource value: 0x7f060039
+			public const int Colorado = 2131099705;
+			
+			// aapt resource value: 0x7f06003a
+			public const int imageButtonAL = 2131099706;
+			
+			// aapt resource value: 0x7f06003b
+			public const int imageButtonCD = 2131099707;
+			
+			// aapt resource value: 0x7f06003c
+			public const int imageButtonDB = 2131099708;
+			
+			// aapt resource value: 0x7f06003d
+			public const int imageButtonGC = 2131099709;
+			
+			// aapt resource value: 0x7f06003e
+			public const int imageButtonLD = 2131099710;
+			
+			// aapt resource value: 0x7f06003f
+			public const int imageButtonMM = 2131099711;
+			
+			// aapt resource value: 0x7f060040
+			public const int imageButtonNM = 2131099712;
+			
+			// aapt resource value: 0x7f060041
+			public const int imageButtonPC = 2131099713;
+			
+			// aapt resource value: 0x7f060042
+			public const int imageButtonPP = 2131099714;
+			
+			// aapt resource value: 0x7f060043
+			public const int imageButtonRC = 2131099715;
+			
+			// aapt resource value: 0x7f060044
+			public const int imageButtonRR = 2131099716;
+			
+			// aapt resource value: 0x7f060045
+			public const int imageButtonSD = 2131099717;
+			
+			// aapt resource value: 0x7f060046
+			public const int imageButtonTwitterAL = 2131099718;
+			
+			// aapt resource value: 0x7f060047
+			public const int imageButtonTwitterCD = 2131099719;
+			
+			// aapt resource value: 0x7f060048
+			public const int imageButtonTwitterDB = 2131099720;
+			
+			// aapt resource value: 0x7f060049
+			public const int imageButtonTwitterGC = 2131099721;
+			
+			// aapt resource value: 0x7f06004a
+			public const int imageButtonTwitterLD = 2131099722;
+			
+			// aapt resource value: 0x7f06004b
+			public const int imageButtonTwitterMM = 2131099723;
+			
+			// aapt resource value: 0x7f06004c
+			public const int imageButtonTwitterNM = 2131099724;
+			
+			// aapt resource value: 0x7f06004d
+			public const int imageButtonTwitterPC = 2131099725;
+			
+			// aapt resource value: 0x7f06004e
+			public const int imageButtonTwitterPP = 2131099726;
+			
+			// aapt resource value: 0x7f06004f
+			public const int imageButtonTwitterRC = 2131099727;
+			
+			// aapt resource value: 0x7f060050
+			public const int imageButtonTwitterRR = 2131099728;
+			
+			// aapt resource value: 0x7f060051
+			public const int imageButtonTwitterSD = 2131099729;
+			
+			// aapt resource value: 0x7f060052
+			public const int imageButtonTwitterWB = 2131099730;
+			
+			// aapt resource value: 0x7f060053
+			public const int imageButtonTwitterWH = 2131099731;
+			
+			// aapt resource value: 0x7f060054
+			public const int imageButtonTwitterWS = 2131099732;
+			
+			// aapt resource value: 0x7f060055
+			public const int imageButtonWB = 2131099733;
+			
+			// aapt resource value: 0x7f060056
+			public const int imageButtonWH = 2131099734;
+			
+			// aapt resource value: 0x7f060057
+			public const int imageButtonWS = 2131099735;
+			
+			// aapt resource value: 0x7f060008
+			public const int imgBaltimore = 2131099656;
+			
+			// aapt resource value: 0x7f060009
+			public const int imgBaltimoreTwitter = 2131099657;
+			
+			// aapt resource value: 0x7f060002
+			public const int imgBoston = 2131099650;
+			
+			// aapt resource value: 0x7f060003
+			public const int imgBostonTwitter = 2131099651;
+			
+			// aapt resource value: 0x7f06002c
+			public const int imgChicago = 2131099692;
+			
+			// aapt resource value: 0x7f06002d
+			public const int imgChicagoTwitter = 2131099693;
+			
+			// aapt resource value: 0x7f060023
+			public const int imgCleveland = 2131099683;
+			
+			// aapt resource value: 0x7f060024
+			public const int imgClevelandTwitter = 2131099684;
+			
+			// aapt resource value: 0x7f060020
+			public const int imgDetroit = 2131099680;
+			
+			// aapt resource value: 0x7f060021
+			public const int imgDetroitTwitter = 2131099681;
+			
+			// aapt resource value: 0x7f06001d
+			public const int imgHouston = 2131099677;
+			
+			// aapt resource value: 0x7f06001e
+			public const int imgHoustonTwitter = 2131099678;
+			
+			// aapt resource value: 0x7f060026
+			public const int imgKansasCity = 2131099686;
+			
+			// aapt resource value: 0x7f060027
+			public const int imgKansasCityTwitter = 2131099687;
+			
+			// aapt resource value: 0x7f060017
+			public const int imgLAAngels = 2131099671;
+			
+			// aapt resource value: 0x7f060018
+			public const int imgLAAngelsTwitter = 2131099672;
+			
+			// aapt resource value: 0x7f060029
+			public const int imgMinnesota = 2131099689;
+			
+			// aapt resource value: 0x7f06002a
+			public const int imgMinnesotaTwitter = 2131099690;
+			
+			// aapt resource value: 0x7f06000b
+			public const int imgNewYorkYankees = 2131099659;
+			
+			// aapt resource value: 0x7f06000c
+			public const int imgNewYorkYankeesTwitter = 2131099660;
+			
+			// aapt resource value: 0x7f060011
+			public const int imgOakland = 2131099665;
+			
+			// aapt resource value: 0x7f060012
+			public const int imgOaklandTwitter = 2131099666;
+			
+			// aapt resource value: 0x7f06001a
+			public const int imgSeattle = 2131099674;
+			
+			// aapt resource value: 0x7f06001b
+			public const int imgSeattleTwitter = 2131099675;
+			
+			// aapt resource value: 0x7f060005
+			public const int imgTampa = 2131099653;
+			
+			// aapt resource value: 0x7f060006
+			public const int imgTampaTwitter = 2131099654;
+			
+			// aapt resource value: 0x7f060014
+			public const int imgTexas = 2131099668;
+			
+			// aapt resource value: 0x7f060015
+			public const int imgTexasTwitter = 2131099669;
+			
+			// aapt resource value: 0x7f06000e
+			public const int imgToronto = 2131099662;
+			
+			// aapt resource value: 0x7f06000f
+			public const int imgTorontoTwitter = 2131099663;
+			
+			// aapt resource value: 0x7f060058
+			public const int LosAngeles = 2131099736;
+			
+			// aapt resource value: 0x7f060059
+			public const int Miami = 2131099737;
+			
+			// aapt resource value: 0x7f06005a
+			public const int Milwaukee = 2131099738;
+			
+			// aapt resource value: 0x7f06005b
+			public const int NewYorkMets = 2131099739;
+			
+			// aapt resource value: 0x7f06005c
+			public const int Philadelphia = 2131099740;
+			
+			// aapt resource value: 0x7f06005d
+			public const int Pittsburgh = 2131099741;
+			
+			// aapt resource value: 0x7f06005e
+			public const int SanDiego = 2131099742;
+			
+			// aapt resource value: 0x7f06005f
+			public const int SanFrancisco = 2131099743;
+			
 			// aapt resource value: 0x7f060000
 			public const int scrollView1 = 2131099648;
 			
+			// aapt resource value: 0x7f060060
+			public const int StLouis = 2131099744;
+			
+			// aapt resource value: 0x7f060061
+			public const int Washington = 2131099745;
+			
 			// aapt resource value: 0x7f060034
-			public const int webview = 2131099700;
+			public const int webView = 2131099700;
 			
 			static Id ()
 			{
@@ -363,14 +498,14 @@ namespace StudioBaseball
 			// aapt resource value: 0x7f030000
 			public const int EastAmerican = 2130903040;
 			
+			// aapt resource value: 0x7f030002
+			public const int FirstScreen = 2130903042;
+			
 			// aapt resource value: 0x7f030001
 			public const int MainTest = 2130903041;
 			
-			// aapt resource value: 0x7f030002
-			public const int National = 2130903042;
-			
 			// aapt resource value: 0x7f030003
-			public const int YelpPage = 2130903043;
+			public const int YelpView = 2130903043;
 			
 			static Layout ()
 			{

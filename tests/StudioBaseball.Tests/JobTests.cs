@@ -1,0 +1,108 @@
+using System;
+using System.IO;
+using Android;
+using Android.App;
+using Xunit;
+
+namespace StudioBaseball.Tests
+{
+	/// <summary>
+	/// Each job driven through the phone, as a user would: the phone launches MainActivity and
+	/// takes the typed commands.
+	/// </summary>
+	public class JobTests
+	{
+		readonly StringWriter output = new StringWriter ();
+		readonly Phone phone;
+
+		public JobTests ()
+		{
+			phone = new Phone (output);
+			phone.Launch ();
+		}
+
+		/// <summary>
+		/// Runs the commands and returns the lines that they print.
+		/// </summary>
+		string[] Run (params string[] commands)
+		{
+			output.GetStringBuilder ().Clear ();
+			foreach (string command in commands)
+				phone.Run (command);
+			return output.ToString ().Split (Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
+		}
+
+		[Fact]
+		public void MainScreenOpensEachLeague ()
+		{
+			foreach (string button in new[] { "button1", "button2", "button3" }) {
+				Run ("tap " + button);
+				Assert.IsType<EastAmerican> (phone.Front);
+				Run ("back");
+			}
+			foreach (string button in new[] { "button4", "button5", "button6" }) {
+				Run ("tap " + button);
+				Assert.IsType<National> (phone.Front);
+				Run ("back");
+			}
+			Assert.IsType<MainActivity> (phone.Front);
+		}
+
+		[Fact]
+		public void TeamViewStartsTheTeamPageWithItsKey ()
+		{
+			Run ("tap button2", "tap imgTampaTwitter");
+			Assert.IsType<YelpActivity> (phone.Front);
+			Assert.True (phone.Front.Intent.Extras.ContainsKey ("TampaTwitter"));
+
+			Run ("back", "back", "tap button5", "tap LosAngeles");
+			Assert.IsType<YelpActivity> (phone.Front);
+			Assert.True (phone.Front.Intent.Extras.ContainsKey ("LADodgers"));
+		}
+
+		[Fact]
+		public void StartedPageCarriesEveryExtraPutOnTheSharedIntentSoFar ()
+		{
+			Run ("tap button1", "tap btnBoston");
+			Activity first = phone.Front;
+			Run ("back", "tap imgTampaTwitter");
+			Assert.True (phone.Front.Intent.Extras.ContainsKey ("Boston"));
+			Assert.True (phone.Front.Intent.Extras.ContainsKey ("TampaTwitter"));
+			Assert.False (first.Intent.Extras.ContainsKey ("TampaTwitter"));
+		}
+
+		[Fact]
+		public void FixLoadsThePageOfTheKey ()
+		{
+			Run ("tap button4", "tap imageButtonTwitterLD");
+			Assert.Equal (new[] { "loads http://mobile.twitter.com/Dodgers" }, Run ("fix 34.07 -118.24"));
+		}
+
+		[Fact]
+		public void LinkStaysInTheWebViewAndBackWalksBackThenCloses ()
+		{
+			Run ("tap button1", "tap btnBoston", "fix 42.35 -71.06");
+			Assert.Equal (new[] { "loads http://m.espn.go.com/mlb/news" }, Run ("link http://m.espn.go.com/mlb/news"));
+			Assert.Equal (new[] { "loads http://m.espn.go.com/mlb/clubhouse?teamId=2" }, Run ("back"));
+			Assert.Equal ("screen EastAmerican", Run ("back")[0]);
+		}
+
+		[Fact]
+		public void OfflineFixShowsTheToastAndLoadsNothing ()
+		{
+			Run ("tap button1", "tap btnBoston", "offline");
+			Assert.Equal (new[] { "toast please connect to internet" }, Run ("fix 1 2"));
+		}
+
+		[Fact]
+		public void BackBeforeAFixClosesThePage_AndOfSeveralKeysTheLastInTheCodesOrderStaysShown ()
+		{
+			Run ("tap button1", "tap btnTampa");
+			Assert.Equal ("screen EastAmerican", Run ("back")[0]);
+			// The Intent now carries "Tampa" and then "BostonTwitter"; the code loads BostonTwitter's
+			// page first, so Tampa's stays shown, and back returns to BostonTwitter's.
+			Assert.Equal ("loads http://m.espn.go.com/mlb/clubhouse?teamId=30", Run ("tap imgBostonTwitter", "fix 1 2")[^1]);
+			Assert.Equal (new[] { "loads http://mobile.twitter.com/redsox" }, Run ("back"));
+		}
+	}
+}
