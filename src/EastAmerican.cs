@@ -83,9 +83,8 @@ namespace StudioBaseball
 
 
 			// This single Intent is shared by every handler below and is created once per
-			// OnCreate. Each PutExtra adds a key to that same object, so keys from earlier taps
-			// stay on it when a later tap starts YelpActivity. For example, after tapping Boston
-			// and then the Tampa icon, the launch carries both "Boston" and "TampaTwitter".
+			// OnCreate. Each PutExtra adds a key to that same object; StartActivity clears the
+			// extras after each launch, so a later tap starts YelpActivity with its own key alone.
 			var activity7 = new Intent (this, typeof (YelpActivity));
 			// Add the "Boston" so it gets passed to YelpActivity.
 			btnBoston.Click += delegate {
@@ -326,6 +325,16 @@ namespace StudioBaseball
 				activity7.PutExtra ("ChicagoTwitter", "Data for Chicago");
 				StartActivity (activity7);
 			};
+		}
+
+		/// <summary>
+		/// Starts the team page, then clears the extras of the shared Intent, so that the next tap
+		/// starts it with that tap's key alone.
+		/// </summary>
+		public override void StartActivity (Intent intent)
+		{
+			base.StartActivity (intent);
+			intent.ReplaceExtras (new Bundle ());
 		}
 	}
 }

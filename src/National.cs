@@ -274,5 +274,15 @@ namespace StudioBaseball
 				StartActivity (data);
 			};
 		}
+
+		/// <summary>
+		/// Starts the club page, then clears the extras of the shared Intent, so that the next tap
+		/// starts it with that tap's key alone.
+		/// </summary>
+		public override void StartActivity (Intent intent)
+		{
+			base.StartActivity (intent);
+			intent.ReplaceExtras (new Bundle ());
+		}
 	}
 }

@@ -45,17 +45,17 @@ namespace StudioBaseball
             locMgr = GetSystemService(LocationService) as Android.Locations.LocationManager;
 
             // Asks for fixes at least 2000 ms and 1 metre apart. Each fix re-runs
-            // OnLocationChanged, so the chosen page is loaded again every time the device moves
-            // far enough.
+            // OnLocationChanged until a page is loaded; the updates then stop, so moving on does
+            // not reload the page over the user's browsing.
             locMgr.RequestLocationUpdates(LocationManager.NetworkProvider, 2000, 1, this);
 
         }
 
 
         /// <summary>
-        /// Called on every location update, not just the first. Each call re-reads the extras,
-        /// checks connectivity and reloads the page, so any browsing the user has done is replaced
-        /// on the next fix.
+        /// Called on every location update until a page is loaded. Each call re-reads the extras
+        /// and checks connectivity; once online it loads the page and removes this listener, so
+        /// later fixes leave the user's browsing alone.
         /// </summary>
         public void OnLocationChanged(Location location)
         {
@@ -353,9 +353,9 @@ namespace StudioBaseball
                     web_view.LoadUrl("http://mobile.twitter.com/Cubs");
                 }
 
-                // Set after LoadUrl, so it governs the link navigations that follow. Every fix
-                // creates and installs a new client instance.
+                // Set after LoadUrl, so it governs the link navigations that follow.
                 web_view.SetWebViewClient(new HelloWebViewClient());
+                locMgr.RemoveUpdates(this);
             }
             else
             {

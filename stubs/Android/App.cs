@@ -73,7 +73,7 @@ namespace Android.App
 			phone.Finish (this);
 		}
 
-		public void StartActivity (Intent intent)
+		public virtual void StartActivity (Intent intent)
 		{
 			phone.Start (intent);
 		}

@@ -61,6 +61,12 @@ namespace Android.Content
 			Extras.map[name] = value;
 			return this;
 		}
+
+		public Intent ReplaceExtras (Bundle extras)
+		{
+			Extras = extras;
+			return this;
+		}
 	}
 }
 

@@ -18,6 +18,11 @@ namespace Android.Locations
 		{
 			listeners.Add (listener);
 		}
+
+		public void RemoveUpdates (ILocationListener listener)
+		{
+			listeners.Remove (listener);
+		}
 	}
 
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using Android;
-using Android.App;
 using Xunit;
 
 namespace StudioBaseball.Tests
@@ -61,14 +60,15 @@ namespace StudioBaseball.Tests
 		}
 
 		[Fact]
-		public void StartedPageCarriesEveryExtraPutOnTheSharedIntentSoFar ()
+		public void EachTapStartsThePageWithItsOwnKeyAlone ()
 		{
-			Run ("tap button1", "tap btnBoston");
-			Activity first = phone.Front;
-			Run ("back", "tap imgTampaTwitter");
-			Assert.True (phone.Front.Intent.Extras.ContainsKey ("Boston"));
+			Run ("tap button1", "tap btnBoston", "back", "tap imgTampaTwitter");
+			Assert.False (phone.Front.Intent.Extras.ContainsKey ("Boston"));
 			Assert.True (phone.Front.Intent.Extras.ContainsKey ("TampaTwitter"));
-			Assert.False (first.Intent.Extras.ContainsKey ("TampaTwitter"));
+
+			Run ("back", "back", "tap button4", "tap Atlanta", "back", "tap imageButtonTwitterLD");
+			Assert.False (phone.Front.Intent.Extras.ContainsKey ("Atlanta"));
+			Assert.True (phone.Front.Intent.Extras.ContainsKey ("LADodgersTwitter"));
 		}
 
 		[Fact]
@@ -79,30 +79,28 @@ namespace StudioBaseball.Tests
 		}
 
 		[Fact]
-		public void LinkStaysInTheWebViewAndBackWalksBackThenCloses ()
+		public void LinkStaysInTheWebViewThroughLaterFixesAndBackWalksBackThenCloses ()
 		{
 			Run ("tap button1", "tap btnBoston", "fix 42.35 -71.06");
 			Assert.Equal (new[] { "loads http://m.espn.go.com/mlb/news" }, Run ("link http://m.espn.go.com/mlb/news"));
+			Assert.Empty (Run ("fix 42.36 -71.07"));
 			Assert.Equal (new[] { "loads http://m.espn.go.com/mlb/clubhouse?teamId=2" }, Run ("back"));
 			Assert.Equal ("screen EastAmerican", Run ("back")[0]);
 		}
 
 		[Fact]
-		public void OfflineFixShowsTheToastAndLoadsNothing ()
+		public void OfflineFixShowsTheToastAndLoadsNothing_AndTheNextFixOnlineLoads ()
 		{
 			Run ("tap button1", "tap btnBoston", "offline");
 			Assert.Equal (new[] { "toast please connect to internet" }, Run ("fix 1 2"));
+			Assert.Equal (new[] { "loads http://m.espn.go.com/mlb/clubhouse?teamId=2" }, Run ("online", "fix 1 2"));
 		}
 
 		[Fact]
-		public void BackBeforeAFixClosesThePage_AndOfSeveralKeysTheLastInTheCodesOrderStaysShown ()
+		public void BackBeforeAFixClosesThePage ()
 		{
 			Run ("tap button1", "tap btnTampa");
 			Assert.Equal ("screen EastAmerican", Run ("back")[0]);
-			// The Intent now carries "Tampa" and then "BostonTwitter"; the code loads BostonTwitter's
-			// page first, so Tampa's stays shown, and back returns to BostonTwitter's.
-			Assert.Equal ("loads http://m.espn.go.com/mlb/clubhouse?teamId=30", Run ("tap imgBostonTwitter", "fix 1 2")[^1]);
-			Assert.Equal (new[] { "loads http://mobile.twitter.com/redsox" }, Run ("back"));
 		}
 	}
 }
