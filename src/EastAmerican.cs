@@ -85,245 +85,245 @@ namespace StudioBaseball
 			// This single Intent is shared by every handler below and is created once per
 			// OnCreate. Each PutExtra adds a key to that same object; StartActivity clears the
 			// extras after each launch, so a later tap starts YelpActivity with its own key alone.
-			var activity7 = new Intent (this, typeof (YelpActivity));
+			var yelpIntent = new Intent (this, typeof (YelpActivity));
 			// Add the "Boston" so it gets passed to YelpActivity.
 			btnBoston.Click += delegate {
 				// The key, not the value, names the team: the value text differs only by team
 				// name. The name button and the logo put the same key, so both lead to the same
 				// result.
-				activity7.PutExtra ("Boston", "Data for Boston");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("Boston", "Data for Boston");
+				StartActivity (yelpIntent);
 			}; 
 
 			// Same key as the name button, so tapping the logo and tapping the name send identical
 			// data.
 			imgBoston.Click += delegate {
-				activity7.PutExtra ("Boston", "Data for Boston");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("Boston", "Data for Boston");
+				StartActivity (yelpIntent);
 			};  
 
 			imgBostonTwitter.Click += delegate {
 				// A social-icon tap uses the team key plus the suffix "Twitter", with the same
 				// value as the plain key. That is how the receiver can tell a social-feed choice
 				// from a plain team choice.
-				activity7.PutExtra ("BostonTwitter", "Data for Boston");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("BostonTwitter", "Data for Boston");
+				StartActivity (yelpIntent);
 			};  
 
 			// Each team repeats the same three-handler pattern. A team added to the layout needs a
 			// plain key and a key with the "Twitter" suffix, and the receiver has to know both.
 			btnTampa.Click += delegate {
-				activity7.PutExtra ("Tampa", "Data for Tampa");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("Tampa", "Data for Tampa");
+				StartActivity (yelpIntent);
 			}; 
 
 			imgTampa.Click += delegate {
-				activity7.PutExtra ("Tampa", "Data for Tampa");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("Tampa", "Data for Tampa");
+				StartActivity (yelpIntent);
 			};  
 
 			imgTampaTwitter.Click += delegate {
-				activity7.PutExtra ("TampaTwitter", "Data for Tampa");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("TampaTwitter", "Data for Tampa");
+				StartActivity (yelpIntent);
 			};  
 
 			btnBaltimore.Click += delegate {
-				activity7.PutExtra ("Baltimore", "Data for Baltimore");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("Baltimore", "Data for Baltimore");
+				StartActivity (yelpIntent);
 			}; 
 
 			imgBaltimore.Click += delegate {
-				activity7.PutExtra ("Baltimore", "Data for Baltimore");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("Baltimore", "Data for Baltimore");
+				StartActivity (yelpIntent);
 			};  
 
 			imgBaltimoreTwitter.Click += delegate {
-				activity7.PutExtra ("BaltimoreTwitter", "Data for Baltimore");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("BaltimoreTwitter", "Data for Baltimore");
+				StartActivity (yelpIntent);
 			};  
 
 			btnNewYorkYankees.Click += delegate {
-				activity7.PutExtra ("NewYorkYankees", "Data for NewYorkYankees");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("NewYorkYankees", "Data for NewYorkYankees");
+				StartActivity (yelpIntent);
 			}; 
 
 			imgNewYorkYankees.Click += delegate {
-				activity7.PutExtra ("NewYorkYankees", "Data for NewYorkYankees");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("NewYorkYankees", "Data for NewYorkYankees");
+				StartActivity (yelpIntent);
 			};  
 
 			imgNewYorkYankeesTwitter.Click += delegate {
-				activity7.PutExtra ("NewYorkYankeesTwitter", "Data for NewYorkYankees");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("NewYorkYankeesTwitter", "Data for NewYorkYankees");
+				StartActivity (yelpIntent);
 			};  
 
 			btnToronto.Click += delegate {
-				activity7.PutExtra ("Toronto", "Data for Toronto");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("Toronto", "Data for Toronto");
+				StartActivity (yelpIntent);
 			}; 
 
 			imgToronto.Click += delegate {
-				activity7.PutExtra ("Toronto", "Data for Toronto");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("Toronto", "Data for Toronto");
+				StartActivity (yelpIntent);
 			};  
 
 			imgTorontoTwitter.Click += delegate {
-				activity7.PutExtra ("TorontoTwitter", "Data for Toronto");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("TorontoTwitter", "Data for Toronto");
+				StartActivity (yelpIntent);
 			};  
 
 			btnOakland.Click += delegate {
-				activity7.PutExtra ("Oakland", "Data for Oakland");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("Oakland", "Data for Oakland");
+				StartActivity (yelpIntent);
 			}; 
 
 			imgOakland.Click += delegate {
-				activity7.PutExtra ("Oakland", "Data for Oakland");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("Oakland", "Data for Oakland");
+				StartActivity (yelpIntent);
 			};  
 
 			imgOaklandTwitter.Click += delegate {
-				activity7.PutExtra ("OaklandTwitter", "Data for Oakland");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("OaklandTwitter", "Data for Oakland");
+				StartActivity (yelpIntent);
 			};  
 
 			btnTexas.Click += delegate {
-				activity7.PutExtra ("Texas", "Data for Texas");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("Texas", "Data for Texas");
+				StartActivity (yelpIntent);
 			}; 
 
 			imgTexas.Click += delegate {
-				activity7.PutExtra ("Texas", "Data for Texas");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("Texas", "Data for Texas");
+				StartActivity (yelpIntent);
 			};  
 
 			imgTexasTwitter.Click += delegate {
-				activity7.PutExtra ("TexasTwitter", "Data for Texas");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("TexasTwitter", "Data for Texas");
+				StartActivity (yelpIntent);
 			};  
 
 			// The key is "LAAngels", spelled as the resource id, so the receiver has to match this
 			// exact spelling.
 			btnLAAngels.Click += delegate {
-				activity7.PutExtra ("LAAngels", "Data for LAAngels");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("LAAngels", "Data for LAAngels");
+				StartActivity (yelpIntent);
 			}; 
 
 			imgLAAngels.Click += delegate {
-				activity7.PutExtra ("LAAngels", "Data for LAAngels");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("LAAngels", "Data for LAAngels");
+				StartActivity (yelpIntent);
 			};  
 
 			imgLAAngelsTwitter.Click += delegate {
-				activity7.PutExtra ("LAAngelsTwitter", "Data for LAAngels");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("LAAngelsTwitter", "Data for LAAngels");
+				StartActivity (yelpIntent);
 			};  
 
 			btnSeattle.Click += delegate {
-				activity7.PutExtra ("Seattle", "Data for Seattle");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("Seattle", "Data for Seattle");
+				StartActivity (yelpIntent);
 			}; 
 
 			imgSeattle.Click += delegate {
-				activity7.PutExtra ("Seattle", "Data for Seattle");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("Seattle", "Data for Seattle");
+				StartActivity (yelpIntent);
 			};  
 
 			imgSeattleTwitter.Click += delegate {
-				activity7.PutExtra ("SeattleTwitter", "Data for Seattle");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("SeattleTwitter", "Data for Seattle");
+				StartActivity (yelpIntent);
 			};  
 
 			btnHouston.Click += delegate {
-				activity7.PutExtra ("Houston", "Data for Houston");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("Houston", "Data for Houston");
+				StartActivity (yelpIntent);
 			}; 
 
 			imgHouston.Click += delegate {
-				activity7.PutExtra ("Houston", "Data for Houston");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("Houston", "Data for Houston");
+				StartActivity (yelpIntent);
 			};  
 
 			imgHoustonTwitter.Click += delegate {
-				activity7.PutExtra ("HoustonTwitter", "Data for Houston");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("HoustonTwitter", "Data for Houston");
+				StartActivity (yelpIntent);
 			};  
 
 			btnDetroit.Click += delegate {
-				activity7.PutExtra ("Detroit", "Data for Detroit");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("Detroit", "Data for Detroit");
+				StartActivity (yelpIntent);
 			}; 
 
 			imgDetroit.Click += delegate {
-				activity7.PutExtra ("Detroit", "Data for Detroit");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("Detroit", "Data for Detroit");
+				StartActivity (yelpIntent);
 			};  
 
 			imgDetroitTwitter.Click += delegate {
-				activity7.PutExtra ("DetroitTwitter", "Data for Detroit");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("DetroitTwitter", "Data for Detroit");
+				StartActivity (yelpIntent);
 			};  
 
 			btnCleveland.Click += delegate {
-				activity7.PutExtra ("Cleveland", "Data for Cleveland");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("Cleveland", "Data for Cleveland");
+				StartActivity (yelpIntent);
 			}; 
 
 			imgCleveland.Click += delegate {
-				activity7.PutExtra ("Cleveland", "Data for Cleveland");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("Cleveland", "Data for Cleveland");
+				StartActivity (yelpIntent);
 			};  
 
 			imgClevelandTwitter.Click += delegate {
-				activity7.PutExtra ("ClevelandTwitter", "Data for Cleveland");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("ClevelandTwitter", "Data for Cleveland");
+				StartActivity (yelpIntent);
 			};  
 
 			btnKansasCity.Click += delegate {
-				activity7.PutExtra ("KansasCity", "Data for KansasCity");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("KansasCity", "Data for KansasCity");
+				StartActivity (yelpIntent);
 			}; 
 
 			imgKansasCity.Click += delegate {
-				activity7.PutExtra ("KansasCity", "Data for KansasCity");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("KansasCity", "Data for KansasCity");
+				StartActivity (yelpIntent);
 			};  
 
 			// Same pattern as the other teams. Any change to the suffix has to be made for all
 			// fifteen teams at once.
 			imgKansasCityTwitter.Click += delegate {
-				activity7.PutExtra ("KansasCityTwitter", "Data for KansasCity");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("KansasCityTwitter", "Data for KansasCity");
+				StartActivity (yelpIntent);
 			};
 
 			btnMinnesota.Click += delegate {
-				activity7.PutExtra ("Minnesota", "Data for Minnesota");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("Minnesota", "Data for Minnesota");
+				StartActivity (yelpIntent);
 			}; 
 
 			imgMinnesota.Click += delegate {
-				activity7.PutExtra ("Minnesota", "Data for Minnesota");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("Minnesota", "Data for Minnesota");
+				StartActivity (yelpIntent);
 			};  
 
 			imgMinnesotaTwitter.Click += delegate {
-				activity7.PutExtra ("MinnesotaTwitter", "Data for Minnesota");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("MinnesotaTwitter", "Data for Minnesota");
+				StartActivity (yelpIntent);
 			};
 
 			btnChicago.Click += delegate {
-				activity7.PutExtra ("Chicago", "Data for Chicago");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("Chicago", "Data for Chicago");
+				StartActivity (yelpIntent);
 			}; 
 
 			imgChicago.Click += delegate {
-				activity7.PutExtra ("Chicago", "Data for Chicago");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("Chicago", "Data for Chicago");
+				StartActivity (yelpIntent);
 			};  
 
 			imgChicagoTwitter.Click += delegate {
-				activity7.PutExtra ("ChicagoTwitter", "Data for Chicago");
-				StartActivity (activity7);
+				yelpIntent.PutExtra ("ChicagoTwitter", "Data for Chicago");
+				StartActivity (yelpIntent);
 			};
 		}
 
